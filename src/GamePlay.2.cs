@@ -2,34 +2,8 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public class GamePlay : MonoBehaviour
+public partial class GamePlay : MonoBehaviour
 {
-
-	private int levelNumber;
-	public int nextLevel;
-
-	private int clicks;
-	public Text Clicks;
-
-	private int nModeCounter, cModeCounter, eModeCounter;
-
-	public Animator anim2;
-	private Color32 qsColor;
-
-	public GameObject tInfo;
-
-	private GameObject RaycastBlocker;
-	public GameObject TapsUp;
-	private GameObject Timer;
-
-	private GameObject AchievementsUnlocked, AchievementsunlockedTxt;
-
-	private int adRandomizer;
-	public static bool tapReward;
-
-	//Score
-	public static int Score = 0;
-
 
 	public void allLevelClicks()
 	{

@@ -3,7 +3,6 @@ using System;
 
 using UnityEngine.UI;
 
-using SimpleJSON;
 using System.Linq;
 
 using UnityEngine.SceneManagement;
@@ -211,4 +210,58 @@ using Fyber;
 			} //help text end
 				
 		}//start end
+
+		/// <summary>
+		/// A tap on a tile steps its texture and plays a note; in expert mode it spends one of the
+		/// taps. When every tile shows one texture the level is complete: its key, the mode's counter
+		/// and the score are saved, and the quote banner shows.
+		/// </summary>
+		void Update() {
+			if (Input.GetMouseButtonDown (0) && !complete.activeSelf) {
+				ray = Camera.main.ScreenPointToRay (Input.mousePosition);
+				if (Physics.Raycast (ray, out hit) && hit.transform.parent == ParentObject.transform) {
+					Renderer tile = hit.transform.GetComponent<Renderer> ();
+					indexPointer = (Array.IndexOf (diffuseTextures, tile.material.mainTexture) + 1) % diffuseTextures.Length;
+					tile.material.mainTexture = diffuseTextures [indexPointer];
+					indexPointerPiano = (indexPointerPiano + 1) % pionoSound.Length;
+					pionoSound [indexPointerPiano].Play ();
+
+					if (MainMenu.expertMode) {
+						clicks--;
+						Clicks.text = clicks.ToString ();
+					}
+
+					if (ParentObject.transform.Cast<Transform> ().All (t => t.GetComponent<Renderer> ().material.mainTexture == diffuseTextures [indexPointer])) {
+						timer.isStop = true;
+						complete.SetActive (true);
+						indexPointerLCS = UnityEngine.Random.Range (0, levelCompleteSound.Length);
+						levelCompleteSound [indexPointerLCS].Play ();
+
+						string key = (MainMenu.normalMode ? "NMAchv" : MainMenu.challangeMode ? "CMAchv" : "EMAchv") + levelStr;
+						if (!CryptograpicEncryption.HasKey (key)) {
+							if (MainMenu.normalMode) {
+								CryptograpicEncryption.SetInt ("nModeCounter", ++nModeCounter);
+							}
+							if (MainMenu.challangeMode) {
+								CryptograpicEncryption.SetInt ("cModeCounter", ++cModeCounter);
+							}
+							if (MainMenu.expertMode) {
+								CryptograpicEncryption.SetInt ("eModeCounter", ++eModeCounter);
+							}
+						}
+						CryptograpicEncryption.SetInt (key, levelNumber);
+
+						Score += 100;
+						if (MainMenu.challangeMode) {
+							Score += challangeModeBonus;
+						}
+						CryptograpicEncryption.SetInt ("ScoreKey", Score);
+						scoreDisplay.text = Score.ToString ();
+						QuoteAnim ();
+					} else if (MainMenu.expertMode && clicks <= 0) {
+						tapsup ();
+					}
+				}
+			}
+		}
 	}

@@ -133,6 +133,7 @@ public class Hint : MonoBehaviour
 	public void addHints()
 	{
 		//Hints get 3 if watch ad
+		hintReward = true;
 		GameObject.Find ("FyberAds").GetComponent<FyberAds> ().ShowRewardedVideo();
 
 	}

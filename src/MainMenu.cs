@@ -36,11 +36,11 @@ public class MainMenu : MonoBehaviour {
 	void Start () {
 		//Security
 		CryptograpicEncryption.keys = new string[5];
-		CryptograpicEncryption.keys[0] = "PLCHLDR0";
-		CryptograpicEncryption.keys[1] = "PLCHLDR1";
-		CryptograpicEncryption.keys[2] = "PLCHLDR2";
-		CryptograpicEncryption.keys[3] = "PLCHLDR3";
-		CryptograpicEncryption.keys[4] = "PLCHLDR4";
+		CryptograpicEncryption.keys[0] = "KEY_PLACEHOLDER_0";
+		CryptograpicEncryption.keys[1] = "KEY_PLACEHOLDER_1";
+		CryptograpicEncryption.keys[2] = "KEY_PLACEHOLDER_2";
+		CryptograpicEncryption.keys[3] = "KEY_PLACEHOLDER_3";
+		CryptograpicEncryption.keys[4] = "KEY_PLACEHOLDER_4";
 		
 		// On first launch this shows the logo, and Titlebg starts the music and button animations
 		// four seconds later.
