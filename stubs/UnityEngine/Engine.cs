@@ -30,8 +30,13 @@ namespace UnityEngine
 			get { return objects; }
 		}
 
+		// A build index with no registered scene loads nothing: the error is logged and the frame goes on.
 		internal static void LoadScene (int index)
 		{
+			if (!scenes.ContainsKey (index)) {
+				Console.Error.WriteLine ("Scene with build index " + index + " couldn't be loaded because it has not been added to the build settings.");
+				return;
+			}
 			pendingScene = index;
 		}
 
