@@ -41,12 +41,12 @@ public static class Host
 			return;
 		}
 		Console.WriteLine ("> " + line.Trim ());
-		if (words[0] == "press" && words.Length > 1) {
+		if (words[0] == "press" && words.Length > 1 && words.Skip (2).All (w => int.TryParse (w, out _))) {
 			Press (words[1], words.Skip (2).Select (int.Parse).Cast<object> ().ToArray ());
 		} else if (words[0] == "tap" && words.Length > 1) {
 			Tap (words[1]);
-		} else if (words[0] == "wait" && words.Length > 1) {
-			Engine.Wait (float.Parse (words[1], System.Globalization.CultureInfo.InvariantCulture));
+		} else if (words[0] == "wait" && words.Length > 1 && float.TryParse (words[1], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float seconds)) {
+			Engine.Wait (seconds);
 		} else if (words[0] == "show") {
 			Console.Write (Show ());
 		} else {

@@ -134,8 +134,8 @@ using Fyber;
 			}
 
 			if (MainMenu.expertMode == true) {
-				// clicks has not been set before this point, so expert mode always starts by
-				// showing 0.
+				// allLevelClicks has already set clicks above, so expert mode starts by showing
+				// the level's tap budget.
 				Clicks.text = clicks.ToString ();
 			} else {
 				Clicks.text = "--";

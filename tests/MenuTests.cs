@@ -83,7 +83,9 @@ public class MenuTests : GameTest
 	[Fact]
 	public void PickingALevelLoadsItsScene ()
 	{
-		Do ("press MainMenu.PlayButton", "press MainMenu.NormalMode", "press LevelSelector.SelectLevel 7");
+		Do ("press MainMenu.PlayButton", "press MainMenu.NormalMode", "press LevelSelector.SelectLevel x", "wait y");
+		Assert.Equal (2, output.ToString ().Split ("? press").Length - 1);
+		Do ("press LevelSelector.SelectLevel 7");
 		Assert.Equal (7, Engine.loadedScene);
 		Assert.Equal (7, LevelSelector.levelNumber);
 		Assert.Equal ("7", TextOf ("LevelNumber"));
