@@ -23,7 +23,7 @@ public partial class GamePlay : MonoBehaviour
 		}
 		// This band also applies in challenge mode, and with no mode set, because it only excludes
 		// normal mode; level 61 in expert gets 120.
-		if(LevelSelector.levelNumber > 60 && !((MainMenu.normalMode)))
+		if(LevelSelector.levelNumber > 60 && !MainMenu.normalMode)
 		{
 			clicks = 120;
 		}

@@ -44,7 +44,7 @@ using Fyber;
 		public Animator anim2;
 		public Text quoteNo;
 
-		private UnityEngine.Color32 qsColor;
+		private Color32 qsColor;
 
 		public Text help;
 
@@ -124,7 +124,7 @@ using Fyber;
 			// on a read.
 			if (CryptograpicEncryption.HasKey("ScoreKey"))
 			{
-				scoreDisplay.text = (CryptograpicEncryption.GetInt("ScoreKey")).ToString();
+				scoreDisplay.text = CryptograpicEncryption.GetInt("ScoreKey").ToString();
 				Score = CryptograpicEncryption.GetInt("ScoreKey");
 			}
 			else
